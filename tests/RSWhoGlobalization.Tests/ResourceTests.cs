@@ -9,6 +9,7 @@ namespace RSWhoGlobalization.Tests
     {
         [Theory]
         [InlineData(typeof(GeneralRes))]
+        [InlineData(typeof(RSWhoMessageAndWarning))]
         public void EveryPropertyGivesText(Type resourceClass)
         {
             foreach (var property in resourceClass.GetProperties(BindingFlags.Public | BindingFlags.Static))
@@ -26,6 +27,13 @@ namespace RSWhoGlobalization.Tests
             Assert.Equal("Ok", GeneralRes.OkButtonContent);
             Assert.Equal("How far a search should go from an anchor path.\n1: to local(include bridge)\n2: to peer networks\nn: to n-1 connection.\n",
                 GeneralRes.GlobalSettingDiscoveryDepthDesp);
+        }
+
+        [Fact]
+        public void MessageTakesTheCallersNumber()
+        {
+            Assert.Equal("The record number is out of range.\nThe valid number is 1 to 32.",
+                string.Format(RSWhoMessageAndWarning.PointToPointListOutofRange, 32));
         }
 
         [Fact]
